@@ -1,0 +1,28 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace DorbeLia.PriceManager.WebSite
+{
+    public partial class WebForm1 : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            Roles.CreateRole(txtRole.Text);
+        }
+
+        protected void Button2_Click(object sender, EventArgs e)
+        {
+            Membership.DeleteUser(txtRole.Text, true);
+        }
+    }
+}
