@@ -1,0 +1,6 @@
+namespace PriceManager.Core
+{
+    public class Provider
+    {
+    }
+}
